@@ -78,6 +78,15 @@ namespace PackageMaker.Properties {
         }
         
         /// <summary>
+        ///   Looks up a localized string similar to Destination folder does not exist.
+        /// </summary>
+        internal static string DestinationRootFolderDoesntExist {
+            get {
+                return ResourceManager.GetString("DestinationRootFolderDoesntExist", resourceCulture);
+            }
+        }
+        
+        /// <summary>
         ///   Looks up a localized resource of type System.Drawing.Icon similar to (Icon).
         /// </summary>
         internal static System.Drawing.Icon DetailsIcon {
@@ -104,6 +113,15 @@ namespace PackageMaker.Properties {
             get {
                 object obj = ResourceManager.GetObject("Loading", resourceCulture);
                 return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Package must contain at least one item.
+        /// </summary>
+        internal static string PackageMustContainAtLeastOneItem {
+            get {
+                return ResourceManager.GetString("PackageMustContainAtLeastOneItem", resourceCulture);
             }
         }
         
