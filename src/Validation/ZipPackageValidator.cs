@@ -28,9 +28,10 @@ namespace PackageMaker.Validation
 
         private static bool BeValidFilename(string filename)
         {
-            // Rejects names holding characters Windows forbids in a file name, path separators
-            // included, so "out/pkg.zip" fails while "pkg.zip" passes.
-            return filename.IndexOfAny(System.IO.Path.GetInvalidFileNameChars()) == -1;
+            // The save dialog returns a full path, so only the part after the last separator is
+            // checked for characters forbidden in a file name.
+            var name = filename.Substring(filename.LastIndexOfAny(new[] {System.IO.Path.DirectorySeparatorChar, System.IO.Path.AltDirectorySeparatorChar}) + 1);
+            return name.IndexOfAny(System.IO.Path.GetInvalidFileNameChars()) == -1;
         }
 
         #endregion

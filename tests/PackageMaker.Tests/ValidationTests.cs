@@ -29,5 +29,20 @@ namespace PackageMaker.Tests
          Assert.Equal(new[] {"Destination folder does not exist.", "Package must contain at least one item."},
                       result.Errors.Select(failure => failure.ErrorMessage));
       }
+
+      [Fact]
+      public void ZipPackageValidator_takes_a_full_path_and_rejects_bad_names_and_empty_list()
+      {
+         var items = new List<PackageItem> {new PackageItem()};
+         var validator = new ZipPackageValidator();
+
+         Assert.True(validator.Validate(new ZipPackage(items, Path.Combine(Path.GetTempPath(), "out.zip"))).IsValid);
+         Assert.Equal(new[] {"Zip filename is required."},
+                      validator.Validate(new ZipPackage(items, "")).Errors.Select(failure => failure.ErrorMessage));
+         Assert.Equal(new[] {"Invalid zip filename."},
+                      validator.Validate(new ZipPackage(items, Path.GetTempPath() + "o\0ut.zip")).Errors.Select(failure => failure.ErrorMessage));
+         Assert.Equal(new[] {"Package must contain at least one item."},
+                      validator.Validate(new ZipPackage(new List<PackageItem>(), "out.zip")).Errors.Select(failure => failure.ErrorMessage));
+      }
    }
 }
