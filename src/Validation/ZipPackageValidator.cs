@@ -10,7 +10,9 @@ namespace PackageMaker.Validation
 
         public ZipPackageValidator()
         {
+            // Stops at NotEmpty, so BeValidFilename never gets a null name.
             RuleFor(zipPackage => zipPackage.ZipFilename)
+                .Cascade(CascadeMode.Stop)
                 .NotEmpty()
                 .WithMessage("Zip filename is required.")
                 .Must(BeValidFilename)

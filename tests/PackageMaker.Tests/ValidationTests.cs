@@ -39,6 +39,8 @@ namespace PackageMaker.Tests
          Assert.True(validator.Validate(new ZipPackage(items, Path.Combine(Path.GetTempPath(), "out.zip"))).IsValid);
          Assert.Equal(new[] {"Zip filename is required."},
                       validator.Validate(new ZipPackage(items, "")).Errors.Select(failure => failure.ErrorMessage));
+         Assert.Equal(new[] {"Zip filename is required."},
+                      validator.Validate(new ZipPackage(items, null)).Errors.Select(failure => failure.ErrorMessage));
          Assert.Equal(new[] {"Invalid zip filename."},
                       validator.Validate(new ZipPackage(items, Path.GetTempPath() + "o\0ut.zip")).Errors.Select(failure => failure.ErrorMessage));
          Assert.Equal(new[] {"Package must contain at least one item."},
